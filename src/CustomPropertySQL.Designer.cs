@@ -34,15 +34,15 @@ namespace ORNetGui
             // 
             this.lblInfo.Location = new System.Drawing.Point(12, 9);
             this.lblInfo.Name = "lblInfo";
-            this.lblInfo.Size = new System.Drawing.Size(456, 32);
+            this.lblInfo.Size = new System.Drawing.Size(456, 44);
             // 
             // tbSQL
             // 
-            this.tbSQL.Location = new System.Drawing.Point(12, 44);
+            this.tbSQL.Location = new System.Drawing.Point(12, 56);
             this.tbSQL.Multiline = true;
             this.tbSQL.Name = "tbSQL";
             this.tbSQL.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.tbSQL.Size = new System.Drawing.Size(456, 150);
+            this.tbSQL.Size = new System.Drawing.Size(456, 138);
             this.tbSQL.TabIndex = 0;
             // 
             // btnOK

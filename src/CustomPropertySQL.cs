@@ -16,7 +16,7 @@ namespace ORNetGui
             InitializeComponent();
             this.pa = pa;
             Text = "Custom SQL for " + pa.Name;
-            lblInfo.Text = "This SQL is selected in place of the column \"" + pa.Field + "\" of the property \"" + pa.Name + "\". Leave it empty to read the column.";
+            lblInfo.Text = "This SQL is selected in place of the column \"" + pa.Field + "\" of the property \"" + pa.Name + "\".";
             tbSQL.Text = pa.SqlCommand;
         }
 

@@ -39,7 +39,13 @@ namespace ORNetGui
             SprocInfo sproc = cbSprocs.SelectedItem as SprocInfo;
             object[] properties = c.GridSource.FindAll(p => !p.IsRemoved).ToArray();
             tlpParameters.SuspendLayout();
+            Control[] old = new Control[tlpParameters.Controls.Count];
+            tlpParameters.Controls.CopyTo(old, 0);
             tlpParameters.Controls.Clear();
+            foreach (Control ctl in old)
+            {
+                ctl.Dispose();
+            }
             parameterBoxes.Clear();
             tlpParameters.RowStyles.Clear();
             tlpParameters.RowCount = sproc.Parameters.Count + 1;

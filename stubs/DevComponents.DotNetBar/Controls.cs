@@ -153,5 +153,25 @@ namespace DevComponents.DotNetBar.Controls
     /// </summary>
     public class DataGridViewX : DataGridView
     {
+        private bool rowsAddedRaised;
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            rowsAddedRaised = true;
+            base.OnRowsAdded(e);
+        }
+
+        /// <summary>
+        /// Mono binds the rows of a data source without raising RowsAdded: raise it for them then.
+        /// </summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            if (!rowsAddedRaised && Rows.Count > 0)
+            {
+                OnRowsAdded(new DataGridViewRowsAddedEventArgs(0, Rows.Count));
+            }
+            rowsAddedRaised = false;
+            base.OnDataBindingComplete(e);
+        }
     }
 }
