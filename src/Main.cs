@@ -60,6 +60,8 @@ namespace ORNetGui
         public void LoadMembers(Database db)
         {
             ClearForm();
+            namespaceSource = new Dictionary<string, List<Class>>();
+            classNodeLookup = new Dictionary<Class, TreeNode>();
             GuiUtilities.initClassNamespace(tvClass);
             database = db;
             GuiUtilities.loadDBIntoTree(tvDB, database);

@@ -177,6 +177,18 @@ namespace ORNetGui.GuiHelper
                 c.EmbeddedObjects.Remove(a.Name);
                 c.EmbeddedObjects.Add(newName, a as EmbeddedObject);
             }
+            else
+            {
+                //the linked procedures name the properties that feed their parameters
+                foreach (Class.SPROC_Package p in new[] { c.InsertSproc, c.UpdateSproc, c.DeleteSproc })
+                {
+                    foreach (string param in p == null ? new List<string>() : new List<string>(p.ParameterProperties.Keys))
+                    {
+                        if (p.ParameterProperties[param] == a.Name)
+                            p.ParameterProperties[param] = newName;
+                    }
+                }
+            }
             a.Name = newName;
         }
 

@@ -331,6 +331,8 @@ namespace ORNetGui.Tests
             Class.SPROC_Package insert = cls("Customer").InsertSproc;
             Assert.Equal("customer_insert", insert.SprocName);
             Assert.Equal("id", insert.ParameterProperties["p_id"]);
+            editLabel(node("Customer", "Properties", "name"), "FullName");
+            Assert.Equal("FullName", insert.ParameterProperties["p_name"]);
             TreeNode sproc = node("Customer").Nodes.Cast<TreeNode>().Single(n => n.Tag == insert);
             nodeMenu(sproc, "Remove Insert Sproc", Ui.Message(DialogResult.OK));
             Assert.Null(cls("Customer").InsertSproc);

@@ -82,11 +82,12 @@ namespace ORNetGui.Tests
             Ui.NodeMenu(Ui.Field<TreeView>(opened, "tvDB").Nodes[0], "Refresh Database");
             Assert.Contains("No changes", Application.OpenForms.OfType<ShowStatusForm>().Last().StatusTB.Text);
 
-            //with a project loaded, New asks first
-            Ui.Expect(Ui.Message(DialogResult.Cancel));
+            //with a project loaded, New asks first, then starts without its classes
+            Ui.Expect(Ui.Message(DialogResult.OK), Ui.NewDB("ornet_gui", false));
             Ui.Menu(opened, "New Project");
             Ui.Done();
             Assert.Equal("Unsaved changes to your project will be lost, continue?", Ui.Messages.Last());
+            Assert.Empty(Ui.Field<System.Collections.IDictionary>(opened, "namespaceSource"));
             opened.Close();
         }
 
