@@ -35,6 +35,11 @@ namespace ProjectStructure
         /// custom SQL selected in place of the column, empty for none
         /// </summary>
         public string SqlCommand { get; set; }
+
+        public bool HasSqlCommand
+        {
+            get { return !string.IsNullOrWhiteSpace(SqlCommand); }
+        }
         public bool IsRemoved { get; set; }
 
         public string ButtonText
@@ -52,7 +57,7 @@ namespace ProjectStructure
         /// </summary>
         public bool IsRequired
         {
-            get { return !Nullable && !DotNetType.IsValueType && !IsTimestamp && string.IsNullOrEmpty(SqlCommand); }
+            get { return !Nullable && !DotNetType.IsValueType && !IsTimestamp && !HasSqlCommand; }
         }
 
         /// <summary>

@@ -57,9 +57,9 @@ namespace ProjectStructure
                 table = quote(c.Table);
                 props = c.GridSource.FindAll(p => !p.IsRemoved);
                 keys = props.FindAll(p => p is PrimaryKey);
-                written = props.FindAll(p => !p.IsTimestamp && !p.IsIdentity && !custom(p));
-                identity = props.Find(p => p.IsIdentity && !custom(p));
-                timestamp = keys.Count == 0 ? null : props.Find(p => p.IsTimestamp && !custom(p));
+                written = props.FindAll(p => !p.IsTimestamp && !p.IsIdentity && !p.HasSqlCommand);
+                identity = props.Find(p => p.IsIdentity && !p.HasSqlCommand);
+                timestamp = keys.Count == 0 ? null : props.Find(p => p.IsTimestamp && !p.HasSqlCommand);
             }
 
             public string Write()
@@ -78,7 +78,7 @@ namespace ProjectStructure
                 foreach (PersistentAttribute p in props)
                 {
                     line("");
-                    summary(custom(p) ? "read through custom SQL, never written" : "the column " + p.Field);
+                    summary(p.HasSqlCommand ? "read through custom SQL, never written" : "the column " + p.Field);
                     line("public " + typeName(p) + " " + p.Name + " { get; set; }");
                 }
                 foreach (EmbeddedObject o in c.EmbeddedObjects.Values)
@@ -172,7 +172,7 @@ namespace ProjectStructure
                     line("{");
                     block("List<" + c.ClassName + "> list = LoadWhere(connection, " + string.Join(", ", values) + ");\nreturn list.Count == 0 ? null : list[0];\n}");
                 }
-                List<string> columns = props.ConvertAll(p => custom(p) ? "(" + p.SqlCommand.Trim().TrimEnd(';') + ") AS " + quote(p.Name) : table + "." + quote(p.Field));
+                List<string> columns = props.ConvertAll(p => p.HasSqlCommand ? "(" + p.SqlCommand.Trim().TrimEnd(';') + ") AS " + quote(p.Name) : table + "." + quote(p.Field));
                 line("");
                 summary("reads the rows that meet a condition on " + c.Table + " whose values are @p0, @p1...");
                 block(@"internal static List<$C> LoadWhere(IDbConnection connection, string where, params object[] values)
@@ -397,11 +397,6 @@ return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typ
                     conditions.Add(table + "." + quote(timestamp.Field) + " = @old_" + timestamp.Name);
                 }
                 return string.Join(" AND ", conditions);
-            }
-
-            private static bool custom(PersistentAttribute p)
-            {
-                return !string.IsNullOrWhiteSpace(p.SqlCommand);
             }
 
             private static string typeName(PersistentAttribute p)

@@ -249,7 +249,7 @@ namespace ORNetGui.GuiHelper
             PersistentAttribute pa = a as PersistentAttribute;
             if (pa != null)
             {
-                string text = pa.Name + " : " + pa.DotNetTypeDisplay + " [" + (string.IsNullOrEmpty(pa.SqlCommand) ? pa.Field : "SQL") + "]";
+                string text = pa.Name + " : " + pa.DotNetTypeDisplay + " [" + (pa.HasSqlCommand ? "SQL" : pa.Field) + "]";
                 return pa.ValidationText == "" ? text : text + " " + pa.ValidationText;
             }
             EmbeddedObject eo = a as EmbeddedObject;
