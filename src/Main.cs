@@ -386,7 +386,7 @@ namespace ORNetGui
             else
                 if (e.Node.Tag is Class)
                 {
-                    if (!NameValidator.isValidClass(e.Label, out error))
+                    if (e.Label != e.Node.Text && !validClassName(e.Node.Parent.Text, e.Label, out error))
                     {
                         e.CancelEdit = true;
                         MessageBox.Show(error, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -831,9 +831,10 @@ namespace ORNetGui
 
                 string savestring = name;
                 BinaryFormatter b = new BinaryFormatter();
-                FileStream f = File.Open(savestring, FileMode.Create);
-                b.Serialize(f,np);
-                f.Close();
+                using (FileStream f = File.Open(savestring, FileMode.Create))
+                {
+                    b.Serialize(f,np);
+                }
                MessageBox.Show("File Saved", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 
@@ -868,6 +869,7 @@ namespace ORNetGui
             try
             {
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new ProjectBinder();
                 NewProject np = (NewProject)bf.Deserialize(input);
                 foreach (Database d in np.Databases)
                 {

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using MySqlConnector;
 using Xunit;
@@ -82,6 +84,18 @@ namespace ORNetGui.Tests
             Ui.NodeMenu(Ui.Field<TreeView>(opened, "tvDB").Nodes[0], "Refresh Database");
             Assert.Contains("No changes", Application.OpenForms.OfType<ShowStatusForm>().Last().StatusTB.Text);
 
+            //a file naming a type that no project holds is refused before that type's code runs
+            string other = Path.Combine(Ui.Temp(), "other.ornet");
+            using (FileStream f = File.Create(other))
+            {
+                new BinaryFormatter().Serialize(f, new NotAProject());
+            }
+            Ui.Expect(Ui.File(other), Ui.Message(), Ui.Message());
+            Ui.Menu(opened, "Open Project");
+            Ui.Done();
+            Assert.False(NotAProject.Read);
+            Assert.Contains("cannot hold", Ui.Messages.Last());
+
             //with a project loaded, New asks first, then starts without its classes
             Ui.Expect(Ui.Message(DialogResult.OK), Ui.NewDB("ornet_gui", false));
             Ui.Menu(opened, "New Project");
@@ -89,6 +103,17 @@ namespace ORNetGui.Tests
             Assert.Equal("Unsaved changes to your project will be lost, continue?", Ui.Messages.Last());
             Assert.Empty(Ui.Field<System.Collections.IDictionary>(opened, "namespaceSource"));
             opened.Close();
+        }
+
+        [Serializable]
+        class NotAProject : IDeserializationCallback
+        {
+            public static bool Read;
+
+            public void OnDeserialization(object sender)
+            {
+                Read = true;
+            }
         }
 
         [Fact]
