@@ -244,7 +244,7 @@ namespace ORNetGui
             this.tsmViewEditClass.Name = "tsmViewEditClass";
             this.tsmViewEditClass.Size = new System.Drawing.Size(176, 22);
             this.tsmViewEditClass.Text = "View Class";
-            this.tsmViewEditClass.Click += new System.EventHandler(this.csmViewEditClass_Click);
+            this.tsmViewEditClass.Click += new System.EventHandler(this.tsmViewEditClass_Click);
             // 
             // cmsDeleteClass
             // 
@@ -907,7 +907,7 @@ namespace ORNetGui
             this.cbMM_InverseCreate.TabIndex = 17;
             this.cbMM_InverseCreate.Text = "Create Inverse Collection";
             this.cbMM_InverseCreate.UseVisualStyleBackColor = true;
-            this.cbMM_InverseCreate.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cbMM_InverseCreate.CheckedChanged += new System.EventHandler(this.cbMM_InverseCreate_CheckedChanged);
             // 
             // tbMM_Name
             // 

@@ -88,7 +88,7 @@ namespace ORNetGui
         }
 
 
-        private void csmViewEditClass_Click(object sender, EventArgs e)
+        private void tsmViewEditClass_Click(object sender, EventArgs e)
         {
             //setup persistent attribute datagridview
             currentClass = tvClass.SelectedNode.Tag as Class;
@@ -511,7 +511,7 @@ namespace ORNetGui
             btnMM_Cancel_Click(null, null);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void cbMM_InverseCreate_CheckedChanged(object sender, EventArgs e)
         {
             pnlMM_InverseCollCreate.Visible = (sender as CheckBox).Checked;
         }
