@@ -350,7 +350,7 @@ namespace ORNetGui
 
         private void tvClass_AfterLabelEdit(object sender, NodeLabelEditEventArgs e)
         {
-            bool newnamespace = e.Node.Text == "Enter Namespace";
+            bool newnamespace = e.Node.Text == GuiUtilities.NEW_NAMESPACE_TEXT;
             if (!newnamespace && e.Label == null)
             {
                 return;
@@ -829,9 +829,8 @@ namespace ORNetGui
                 np.addDB(database);
                 XmlSerializer xs = new XmlSerializer(typeof(NewProject));
 
-                string savestring = name;
                 BinaryFormatter b = new BinaryFormatter();
-                using (FileStream f = File.Open(savestring, FileMode.Create))
+                using (FileStream f = File.Open(name, FileMode.Create))
                 {
                     b.Serialize(f,np);
                 }
