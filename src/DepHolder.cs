@@ -26,7 +26,7 @@ namespace ORNetGui {
         }
         public override string ToString() {
             String[] temp = dep.master.ClassUnder.Split('.');
-            String p1r = temp[temp.Length - 1] + "." + dep.rightAttName;
+            String relatedAttribute = temp[temp.Length - 1] + "." + dep.rightAttName;
             // With no second mapping, the owning property is shown against its column in the first
             // mapping table.
             if(dep.map2 == null)
@@ -34,7 +34,7 @@ namespace ORNetGui {
             else {
                 // With a second mapping, that table column is shown against the related class
                 // attribute.
-                return dep.map2.table + "." + dep.map2.field + " = " + p1r;
+                return dep.map2.table + "." + dep.map2.field + " = " + relatedAttribute;
             }
         }
     }
