@@ -11,7 +11,7 @@ using Xunit;
 namespace ORNetGui.Tests
 {
     /// <summary>
-    /// the class tree's jobs, on a project made by File > New Project with a class per table
+    /// the class tree's menus and label edits, on a project made by File > New Project with a class per table
     /// </summary>
     public class ClassTreeTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace ORNetGui.Tests
 {
     /// <summary>
-    /// the main window's own jobs: start, File > New, Save and Open, Code > Generate, Refresh Database
+    /// the main window's start and its menus: File > New, Save and Open, Code > Generate, Refresh Database
     /// </summary>
     public class MainWindowTests
     {
