@@ -662,9 +662,9 @@ namespace ORNetGui
             if (cbFK_Create.Checked)
             {
                 //create inverse fk collection
-                Collection MM_EO = ClassTreeViewUtilities.CreateInverseFKCollection(FK_EO.ChildType, FK_EO.ParentType, FK_EO, invCollName, currentClass, PKClass);
-                PKClass.Collections.Add(MM_EO.Name, MM_EO);
-                GuiUtilities.FindClassNodeAndAddColl(tvClass, PKClass, MM_EO);
+                Collection inverseColl = ClassTreeViewUtilities.CreateInverseFKCollection(FK_EO.ChildType, FK_EO.ParentType, FK_EO, invCollName, currentClass, PKClass);
+                PKClass.Collections.Add(inverseColl.Name, inverseColl);
+                GuiUtilities.FindClassNodeAndAddColl(tvClass, PKClass, inverseColl);
             }
 
             btnFKCancel_Click(null, null);
